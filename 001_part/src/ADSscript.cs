@@ -14,7 +14,7 @@ public class ADSscript : MonoBehaviour
     IEnumerator ShowAdWhenReady()
     {
         // Polls every frame, then shows the ad once, as soon as ready.
-        while (!Advertisement.isReady())
+        while (!Advertisement.IsReady())
             yield return null;
  
         Advertisement.Show();
